@@ -5,7 +5,7 @@ using UnityEngine.SceneManagement;
 
 
 
-public class RestartLevel : MonoBehaviour, IPointerClickHandler
+public class RestartLevel : MonoBehaviour, IPointerClickHandler, IPointerEnterHandler, IPointerExitHandler
 {
 
    
