@@ -24,7 +24,7 @@ public class PaintGunUI : MonoBehaviour
 
     void _OnReload(RefillPaintEvent e)
     {
-        Debug.Log(ammo.ToString() + "," + e.ammoToAdd.ToString());
+        Debug.Log(ammo + "," + e.ammoToAdd);
         ammo += e.ammoToAdd;
         ammo = Mathf.Clamp(ammo, 0f, 100f);
         slider.value = ammo/100f;
